@@ -21,7 +21,7 @@ namespace UnityEngine
 
         public T AddComponent<T>() where T : Component, new()
         {
-            T component = new T { gameObject = this };
+            T component = new T();
             components.Add(component);
             return component;
         }
@@ -35,7 +35,6 @@ namespace UnityEngine
 
     public class Component : Object
     {
-        public GameObject gameObject { get; internal set; }
     }
 
     public class MonoBehaviour : Component
