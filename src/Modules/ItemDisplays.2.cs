@@ -841,8 +841,8 @@ namespace FemBanditItemFix.Modules {
                     {
                         new ItemDisplayRule
                         {
-                            // Uses a different transform from Explode On Death; only the x angle
-                            // roughly matches.
+                            // Uses a different transform from Explode On Death; only the x and y
+                            // angles match.
                             childName = "Stomach",
                             followerPrefab = LoadDisplay("DisplayWillowWispVoid"),
                             limbMask = LimbFlags.None,
@@ -1207,7 +1207,7 @@ namespace FemBanditItemFix.Modules {
                     {
                         new ItemDisplayRule
                         {
-                            // Attached to CalfR. The matching item two groups below uses CalfL
+                            // Attached to CalfR. The matching item in the next group uses CalfL
                             // with the same scale (0.48638), so the two models split across the
                             // legs.
                             childName = "CalfR",
